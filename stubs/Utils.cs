@@ -1,4 +1,4 @@
-// Stand-in of the missing runtime library (GeneXus.Utils): text and number conversions, date
+// Stand-in of the missing runtime library, its Utils namespace: text and number conversions, date
 // conversions, the message list and the log.
 using System;
 using System.Collections.Generic;
@@ -115,22 +115,30 @@ namespace GeneXus.Utils
       }
    }
 
-   /// <summary>Writes to the log file poliza_contabilizada.log in the application folder.</summary>
+   /// <summary>
+   /// Writes to the log file poliza_contabilizada.log in the application folder: WriteLog starts
+   /// a line, WriteLogRaw adds to the line last started.
+   /// </summary>
    public static class GXUtil
    {
       private static readonly object logLock = new object( );
 
-      public static void WriteLog( string message )
+      private static void Append( string text )
       {
          lock ( logLock )
          {
-            File.AppendAllText( Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "poliza_contabilizada.log"), DateTime.Now.ToString( "yyyy-MM-dd HH:mm:ss ") + message + Environment.NewLine);
+            File.AppendAllText( Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "poliza_contabilizada.log"), text);
          }
+      }
+
+      public static void WriteLog( string message )
+      {
+         Append( Environment.NewLine + DateTime.Now.ToString( "yyyy-MM-dd HH:mm:ss ") + message);
       }
 
       public static void WriteLogRaw( string prefix, object value )
       {
-         WriteLog( prefix + Convert.ToString( value, CultureInfo.InvariantCulture));
+         Append( " " + prefix + Convert.ToString( value, CultureInfo.InvariantCulture));
       }
    }
 }

@@ -1,4 +1,4 @@
-// Stand-in of the missing runtime library (GeneXus.WebControls and GxWebStd): the page's form
+// Stand-in of the missing runtime library, its WebControls namespace and GxWebStd: the page's form
 // and its controls written as plain HTML. A button posts its event name in the field
 // _EventName, so the page works with no client script.
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in of the missing runtime library (GeneXus.Http): the base of a web page. It is an
+// Stand-in of the missing runtime library, its Http namespace: the base of a web page. It is an
 // ASP.NET IHttpHandler; it reads the request, collects what the page assigns, and answers the
 // AJAX events that a page registers with setEventMetadata.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in of the missing runtime library (GeneXus.Application): the context of one request. It
+// Stand-in of the missing runtime library, its Application namespace: the context of one request. It
 // reaches the ASP.NET request and response, holds the message list, the message texts, the
 // data stores by name and the output switches.
 using System;

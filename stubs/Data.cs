@@ -1,4 +1,4 @@
-// Stand-in of the missing runtime library (GeneXus.Data): data stores on PostgreSQL through
+// Stand-in of the missing runtime library, its Data namespace: data stores on PostgreSQL through
 // Npgsql, and the cursors that a page's data store helper declares. A data store opens its
 // connection and a transaction on first use, with the connection string of its name in
 // web.config; commit and rollback end the transaction.
