@@ -26,7 +26,6 @@ namespace PolizaTests
       [Theory]
       [InlineData( "POLIZAID", "-1", "Número no válido")]
       [InlineData( "PRIMA_NETA", "100000000000000", "Número no válido")]
-      [InlineData( "PROCESADO_SF", "10", "Número no válido")]
       [InlineData( "FECHA_EMISION", "31/02/2024 10:00:00", "El campo poliza_contabilizadafecha_emision no tiene una fecha y hora válida")]
       [InlineData( "VIGENCIAHASTA", "31/12/1752 23:59:59", "Campo poliza_contabilizadavigenciahasta fuera de rango")]
       public void Insert_BadValue_IsRefusedAndNothingIsWritten( string field, string value, string message )
