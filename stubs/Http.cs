@@ -131,17 +131,22 @@ namespace GeneXus.Http
          {
             if ( par.ContainsKey( "av") && ( assigned.TryGetValue( par["av"], out value) || context.hiddens.TryGetValue( par["av"], out value) ) )
             {
-               values.Append( ( values.Length > 0 ? "," : "" ) + HttpUtility.JavaScriptStringEncode( par["av"], true) + ":" + HttpUtility.JavaScriptStringEncode( value, true));
+               AppendMember( values, par["av"], value);
             }
             else if ( par.ContainsKey( "ctrl") && assigned.TryGetValue( par["ctrl"] + "." + par["prop"], out value) )
             {
-               props.Append( ( props.Length > 0 ? "," : "" ) + HttpUtility.JavaScriptStringEncode( par["ctrl"] + "." + par["prop"], true) + ":" + HttpUtility.JavaScriptStringEncode( value, true));
+               AppendMember( props, par["ctrl"] + "." + par["prop"], value);
             }
          }
          HttpResponse response = context.HttpContext.Response;
          response.ContentType = "application/json";
          response.Write( "{\"values\":{" + values + "},\"props\":{" + props + "}}");
          return true ;
+      }
+
+      private static void AppendMember( StringBuilder json, string name, string value )
+      {
+         json.Append( ( json.Length > 0 ? "," : "" ) + HttpUtility.JavaScriptStringEncode( name, true) + ":" + HttpUtility.JavaScriptStringEncode( value, true));
       }
 
       private static List<Dictionary<string, string>> MetadataList( string meta, string list )
@@ -169,7 +174,6 @@ namespace GeneXus.Http
             return ;
          }
          Type t = field.FieldType;
-         decimal number = ( t == typeof( string) || t == typeof( DateTime) ) ? 0 : context.localUtil.CToN( text, ",", ".");
          if ( t == typeof( string) )
          {
             field.SetValue( this, ( pic == "@!" ) ? text.ToUpper( ) : text);
@@ -180,6 +184,7 @@ namespace GeneXus.Http
          }
          else
          {
+            decimal number = context.localUtil.CToN( text, ",", ".");
             field.SetValue( this, ( t == typeof( decimal) ) ? number : Convert.ChangeType( Math.Truncate( number), t));
          }
       }
