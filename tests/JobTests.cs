@@ -99,17 +99,17 @@ namespace PolizaTests
       {
          Db.Reset( 9, "202401", 1, 5, "202402", 1, 5, "202401", 3, 5, "202401", 2);
          Page page = Page.Open( ).Press( "FIRST");
-         Assert.Equal( "5/202401/2", page["POLIZAID"] + "/" + page["PERIODOCONTABLE"] + "/" + page["VERSIONID"]);
+         Assert.Equal( "5/202401/2", page.Key);
          Assert.Equal( "UPD", page.Mode);
          Assert.Equal( "C5-2", page["CERTIFICADO"]);
          page = page.Press( "NEXT");
-         Assert.Equal( "5/202401/3", page["POLIZAID"] + "/" + page["PERIODOCONTABLE"] + "/" + page["VERSIONID"]);
+         Assert.Equal( "5/202401/3", page.Key);
          page = page.Press( "NEXT");
-         Assert.Equal( "5/202402/1", page["POLIZAID"] + "/" + page["PERIODOCONTABLE"] + "/" + page["VERSIONID"]);
+         Assert.Equal( "5/202402/1", page.Key);
          page = page.Press( "PREVIOUS");
-         Assert.Equal( "5/202401/3", page["POLIZAID"] + "/" + page["PERIODOCONTABLE"] + "/" + page["VERSIONID"]);
+         Assert.Equal( "5/202401/3", page.Key);
          page = page.Press( "LAST");
-         Assert.Equal( "9/202401/1", page["POLIZAID"] + "/" + page["PERIODOCONTABLE"] + "/" + page["VERSIONID"]);
+         Assert.Equal( "9/202401/1", page.Key);
          Assert.Equal( "C9-1", page["CERTIFICADO"]);
       }
 

@@ -66,6 +66,12 @@ namespace PolizaTests
          get { return Inputs( ).Single( i => i.Name == Name( name)).Value; }
       }
 
+      /// <summary>The three key fields as polizaid/periodocontable/versionid.</summary>
+      public string Key
+      {
+         get { return this["POLIZAID"] + "/" + this["PERIODOCONTABLE"] + "/" + this["VERSIONID"]; }
+      }
+
       public string Mode
       {
          get { return this["Mode"]; }
