@@ -82,6 +82,11 @@ namespace GeneXus.Programs {
          define_styles( ) ;
          context.WriteHtmlText( "</head><body>") ;
          context.WriteHtmlText( "<form id=\""+Form.Internalname+"\" method=\"post\" action=\"poliza_contabilizada.aspx\">") ;
+         // A form's first submit button is the one Enter in a field presses: make it Confirm.
+         if ( bttBtn_enter_Visible != 0 )
+         {
+            context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"ENTER\" hidden"+((bttBtn_enter_Enabled==0) ? " disabled" : "")+"></button>") ;
+         }
       }
 
       protected void RenderHtmlCloseForm( )

@@ -1,6 +1,7 @@
 // One test for each job of the screen, through the page as the host serves it.
 using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace PolizaTests
@@ -23,6 +24,8 @@ namespace PolizaTests
          Assert.Equal( 35, fields.Length);
          Assert.All( fields, f => Assert.Equal( f.Name, f.Label.ToUpper( )));
          Assert.Equal( "INS", page.Mode);
+         // Enter in a field presses the form's first submit button, which must be Confirm.
+         Assert.Equal( "ENTER", Regex.Match( page.Html, "type=\"submit\" name=\"_EventName\" value=\"([^\"]*)\"").Groups[1].Value);
       }
 
       [Fact]
