@@ -209,11 +209,11 @@ namespace GeneXus.Programs {
          pr_sof.execute(4, new Object[] {A168poliza_contabilizadapolizaid, A168poliza_contabilizadapolizaid, A169poliza_contabilizadaperiodocontable, A169poliza_contabilizadaperiodocontable, A168poliza_contabilizadapolizaid, A170poliza_contabilizadaversionid});
          if ( (pr_sof.getStatus(4) != 101) )
          {
-            // Skip rows whose (polizaid, periodocontable, versionid) key sorts at or before the
-            // current one, comparing polizaid numerically, then periodocontable as a string, then
-            // versionid. Because && binds tighter than ||, each clause stands alone, so a row
-            // passes only if it is strictly greater in key order. Example: at (10, "202401", 3),
-            // the row (10, "202401", 3) is skipped and (10, "202401", 4) stops the loop.
+            // Skip rows whose (polizaid, periodocontable, versionid) key sorts before the current
+            // one, comparing polizaid numerically, then periodocontable as a string, then
+            // versionid. Because && binds tighter than ||, each clause stands alone. Example: at
+            // (10, "202401", 3), a row (10, "202401", 2) would be skipped and (10, "202401", 4)
+            // stops the loop; the cursor's SQL returns only later rows in the first place.
             while ( (pr_sof.getStatus(4) != 101) && ( ( T000F6_A168poliza_contabilizadapolizaid[0] < A168poliza_contabilizadapolizaid ) || ( T000F6_A168poliza_contabilizadapolizaid[0] == A168poliza_contabilizadapolizaid ) && ( StringUtil.StrCmp(T000F6_A169poliza_contabilizadaperiodocontable[0], A169poliza_contabilizadaperiodocontable) < 0 ) || ( StringUtil.StrCmp(T000F6_A169poliza_contabilizadaperiodocontable[0], A169poliza_contabilizadaperiodocontable) == 0 ) && ( T000F6_A168poliza_contabilizadapolizaid[0] == A168poliza_contabilizadapolizaid ) && ( T000F6_A170poliza_contabilizadaversionid[0] < A170poliza_contabilizadaversionid ) ) )
             {
                pr_sof.readNext(4);
@@ -402,7 +402,8 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
          }
          // After a failed delete stay in update mode on the same record; after a successful one
-         // look the key up again, which now finds nothing and clears the fields.
+         // look the key up again: the next record that delete moved to, or nothing, which clears
+         // the fields.
          if ( AnyError != 0 )
          {
             Gx_mode = "UPD";

@@ -261,7 +261,6 @@ namespace GeneXus.Programs {
          bttBtn_next_Internalname = "BTN_NEXT";
          bttBtn_last_Internalname = "BTN_LAST";
          bttBtn_select_Internalname = "BTN_SELECT";
-         // The first three fields form the record key: policy, accounting period and version.
          edtpoliza_contabilizadapolizaid_Internalname = "POLIZA_CONTABILIZADAPOLIZAID";
          edtpoliza_contabilizadaperiodocontable_Internalname = "POLIZA_CONTABILIZADAPERIODOCONTABLE";
          edtpoliza_contabilizadaversionid_Internalname = "POLIZA_CONTABILIZADAVERSIONID";

@@ -75,8 +75,8 @@ namespace GeneXus.Programs
 							}
 							else
 							{
-								// BeforeInsert0F18 is empty, so this branch runs only if AnyError
-								// is set by something it calls later.
+								// BeforeInsert0F18 is empty, so this branch runs only once it
+								// sets AnyError.
 								GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
 								AnyError = 1;
 							}
