@@ -20,7 +20,7 @@ namespace PolizaTests
             Assert.Equal( "enabled", page.Button( b));
          }
          Assert.Equal( "disabled", page.Button( "BTN_DELETE"));
-         Page.Input[] fields = page.Inputs( ).Where( i => i.Name.StartsWith( Page.P)).ToArray( );
+         Page.Input[] fields = page.Inputs( ).Where( i => i.Name.StartsWith( Page.FieldPrefix)).ToArray( );
          Assert.Equal( 35, fields.Length);
          Assert.All( fields, f => Assert.Equal( f.Name, f.Label.ToUpper( )));
          Assert.Equal( "INS", page.Mode);
@@ -123,7 +123,7 @@ namespace PolizaTests
          Page page = Page.Open( "?viewer,5,2024-01,1");
          Assert.Equal( "DSP", page.Mode);
          Assert.Equal( "C5-1", page["CERTIFICADO"]);
-         Assert.All( page.Inputs( ).Where( i => i.Name.StartsWith( Page.P)), i => Assert.True( i.Disabled));
+         Assert.All( page.Inputs( ).Where( i => i.Name.StartsWith( Page.FieldPrefix)), i => Assert.True( i.Disabled));
          Assert.DoesNotContain( "<button", page.Html);
       }
 
@@ -147,7 +147,7 @@ namespace PolizaTests
       {
          return Page.Post( new System.Collections.Generic.Dictionary<string, string> {
             { "_AjaxEvent", "VALID_POLIZA_CONTABILIZADAVERSIONID" }, { "vMODE", "ins" },
-            { Page.P + "POLIZAID", polizaid }, { Page.P + "PERIODOCONTABLE", periodo }, { Page.P + "VERSIONID", version } });
+            { Page.FieldPrefix + "POLIZAID", polizaid }, { Page.FieldPrefix + "PERIODOCONTABLE", periodo }, { Page.FieldPrefix + "VERSIONID", version } });
       }
    }
 }

@@ -11,7 +11,7 @@ namespace PolizaTests
 {
    public class Page
    {
-      public const string P = "POLIZA_CONTABILIZADA";
+      public const string FieldPrefix = "POLIZA_CONTABILIZADA";
       static readonly string Url = Environment.GetEnvironmentVariable( "POLIZA_URL") ?? "http://127.0.0.1:8081/poliza_contabilizada.aspx";
       static readonly HttpClient Http = new HttpClient( );
       public readonly string Html;
@@ -46,7 +46,7 @@ namespace PolizaTests
 
       static string Name( string n )
       {
-         return ( n.StartsWith( "Z") || n == "Mode" || n.StartsWith( P) ) ? n : P + n;
+         return ( n.StartsWith( "Z") || n == "Mode" || n.StartsWith( FieldPrefix) ) ? n : FieldPrefix + n;
       }
 
       public class Input

@@ -149,7 +149,7 @@ namespace PolizaTests
          Db.Reset( );
          Page page = Page.Open( "?viewer,5,202401,1");
          Assert.Equal( "", page["CERTIFICADO"]);
-         Assert.All( page.Inputs( ).Where( i => i.Name.StartsWith( Page.P)), i => Assert.True( i.Disabled));
+         Assert.All( page.Inputs( ).Where( i => i.Name.StartsWith( Page.FieldPrefix)), i => Assert.True( i.Disabled));
       }
 
       [Fact]
