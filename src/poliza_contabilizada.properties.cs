@@ -231,7 +231,7 @@ namespace GeneXus.Programs {
          while ( idxLst <= Form.Jscriptsrc.Count )
          {
             context.AddJavascriptSource(StringUtil.RTrim( ((string)Form.Jscriptsrc.Item(idxLst))), "?202141923595642", true, true);
-            idxLst = (int)(idxLst+1);
+            idxLst = idxLst+1;
          }
          // Output is switched off again only if it was off on entry, and only for single-page
          // requests, which are the only requests where it was switched on.
@@ -315,7 +315,7 @@ namespace GeneXus.Programs {
          Form.Background = "";
          Form.Textcolor = 0;
          // The form background is set to white as RGB.
-         Form.Backcolor = (int)(0xFFFFFF);
+         Form.Backcolor = 0xFFFFFF;
          Form.Caption = "poliza_contabilizada";
          // Every button and input starts enabled and visible. Later steps can only narrow this
          // down from full access.
